@@ -939,13 +939,13 @@ namespace AxVITAMINDECODERLib
         [DispId(1), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string Url
         {
-            // Gets report GetProperty as the invoke kind in the exception and sets report
-            // SetProperty, so the message tells which direction failed.
+            // Gets report PropertyGet as the invoke kind in the exception and sets report
+            // PropertySet, so the message tells which direction failed.
             get
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Url", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Url", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Url;
             }
@@ -953,7 +953,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Url", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Url", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.Url = value;
             }
@@ -969,7 +969,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIFilePathName", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIFilePathName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIFilePathName;
             }
@@ -977,7 +977,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIFilePathName", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIFilePathName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIFilePathName = value;
             }
@@ -990,7 +990,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AutoAVISettings", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AutoAVISettings", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AutoAVISettings;
             }
@@ -998,7 +998,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AutoAVISettings", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AutoAVISettings", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AutoAVISettings = value;
             }
@@ -1014,7 +1014,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AutoReconnect", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AutoReconnect", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AutoReconnect;
             }
@@ -1022,7 +1022,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AutoReconnect", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AutoReconnect", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AutoReconnect = value;
             }
@@ -1035,7 +1035,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AutoServerModelType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AutoServerModelType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AutoServerModelType;
             }
@@ -1043,7 +1043,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AutoServerModelType", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AutoServerModelType", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AutoServerModelType = value;
             }
@@ -1056,7 +1056,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIManualNaming", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIManualNaming", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIManualNaming;
             }
@@ -1064,7 +1064,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIManualNaming", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIManualNaming", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIManualNaming = value;
             }
@@ -1080,7 +1080,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileSize", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIMaxFileSize;
             }
@@ -1088,7 +1088,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileSize", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIMaxFileSize = value;
             }
@@ -1101,7 +1101,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileTimeLength", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileTimeLength", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIMaxFileTimeLength;
             }
@@ -1109,7 +1109,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileTimeLength", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIMaxFileTimeLength", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIMaxFileTimeLength = value;
             }
@@ -1125,7 +1125,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIStatus", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIStatus", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIStatus;
             }
@@ -1142,7 +1142,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoFrameRate", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoFrameRate", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIVideoFrameRate;
             }
@@ -1150,7 +1150,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoFrameRate", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoFrameRate", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIVideoFrameRate = value;
             }
@@ -1163,7 +1163,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoHeight", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIVideoHeight;
             }
@@ -1171,7 +1171,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoHeight", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoHeight", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIVideoHeight = value;
             }
@@ -1184,7 +1184,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoSizeByStream", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoSizeByStream", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIVideoSizeByStream;
             }
@@ -1192,7 +1192,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoSizeByStream", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoSizeByStream", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIVideoSizeByStream = value;
             }
@@ -1205,7 +1205,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoWidth", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIVideoWidth;
             }
@@ -1213,7 +1213,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIVideoWidth", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIVideoWidth", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIVideoWidth = value;
             }
@@ -1229,7 +1229,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AudioBitRate", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AudioBitRate", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AudioBitRate;
             }
@@ -1245,7 +1245,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIPath", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIPath", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AVIPath;
             }
@@ -1253,7 +1253,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("AVIPath", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("AVIPath", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.AVIPath = value;
             }
@@ -1266,7 +1266,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("BitmapFile", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("BitmapFile", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.BitmapFile;
             }
@@ -1274,7 +1274,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("BitmapFile", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("BitmapFile", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.BitmapFile = value;
             }
@@ -1287,7 +1287,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CircularMode", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CircularMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CircularMode;
             }
@@ -1295,7 +1295,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CircularMode", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CircularMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.CircularMode = value;
             }
@@ -1312,7 +1312,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ClickEventHandler", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ClickEventHandler", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ClickEventHandler;
             }
@@ -1320,7 +1320,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ClickEventHandler", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ClickEventHandler", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ClickEventHandler = value;
             }
@@ -1337,7 +1337,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ConnectionProtocol", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ConnectionProtocol", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ConnectionProtocol;
             }
@@ -1345,7 +1345,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ConnectionProtocol", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ConnectionProtocol", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ConnectionProtocol = value;
             }
@@ -1362,7 +1362,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ConnectionTimeout", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ConnectionTimeout", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ConnectionTimeout;
             }
@@ -1370,7 +1370,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ConnectionTimeout", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ConnectionTimeout", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ConnectionTimeout = value;
             }
@@ -1386,7 +1386,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentAudioCodecType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentAudioCodecType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentAudioCodecType;
             }
@@ -1402,7 +1402,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentAudioPort", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentAudioPort", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentAudioPort;
             }
@@ -1419,7 +1419,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentControlCam", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentControlCam", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentControlCam;
             }
@@ -1427,7 +1427,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentControlCam", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentControlCam", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.CurrentControlCam = value;
             }
@@ -1443,7 +1443,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentMediaType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentMediaType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentMediaType;
             }
@@ -1459,7 +1459,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentProtocol", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentProtocol", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentProtocol;
             }
@@ -1475,7 +1475,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentVideoCodecType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentVideoCodecType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentVideoCodecType;
             }
@@ -1491,7 +1491,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CurrentVideoPort", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CurrentVideoPort", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentVideoPort;
             }
@@ -1504,7 +1504,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlButtonOpts", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlButtonOpts", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ControlButtonOpts;
             }
@@ -1512,7 +1512,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlButtonOpts", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlButtonOpts", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ControlButtonOpts = value;
             }
@@ -1525,7 +1525,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlID", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlID", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ControlID;
             }
@@ -1533,7 +1533,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlID", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlID", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ControlID = value;
             }
@@ -1549,7 +1549,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlStatus", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlStatus", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ControlStatus;
             }
@@ -1566,7 +1566,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DatabasePath", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DatabasePath", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DatabasePath;
             }
@@ -1579,7 +1579,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DBHierarchy", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DBHierarchy", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DBHierarchy;
             }
@@ -1587,7 +1587,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DBHierarchy", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DBHierarchy", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DBHierarchy = value;
             }
@@ -1600,7 +1600,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlPort", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlPort", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ControlPort;
             }
@@ -1608,7 +1608,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlPort", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlPort", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ControlPort = value;
             }
@@ -1621,7 +1621,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ControlType;
             }
@@ -1629,7 +1629,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ControlType", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ControlType", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ControlType = value;
             }
@@ -1646,7 +1646,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("CtlLocation", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("CtlLocation", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Location;
             }
@@ -1659,7 +1659,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DDrawOnePass", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DDrawOnePass", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DDrawOnePass;
             }
@@ -1667,7 +1667,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DDrawOnePass", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DDrawOnePass", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DDrawOnePass = value;
             }
@@ -1683,7 +1683,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Deblocking", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Deblocking", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Deblocking;
             }
@@ -1691,7 +1691,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Deblocking", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Deblocking", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.Deblocking = value;
             }
@@ -1707,7 +1707,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DecodeAV", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DecodeAV", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DecodeAV;
             }
@@ -1715,7 +1715,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DecodeAV", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DecodeAV", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DecodeAV = value;
             }
@@ -1728,7 +1728,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalInURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalInURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalInURL;
             }
@@ -1736,7 +1736,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalInURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalInURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalInURL = value;
             }
@@ -1749,7 +1749,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalOutURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalOutURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalOutURL;
             }
@@ -1757,7 +1757,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalOutURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalOutURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalOutURL = value;
             }
@@ -1773,7 +1773,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnableChk", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnableChk", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalZoomEnableChk;
             }
@@ -1781,7 +1781,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnableChk", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnableChk", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalZoomEnableChk = value;
             }
@@ -1797,7 +1797,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnabled", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalZoomEnabled;
             }
@@ -1805,7 +1805,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnabled", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalZoomEnabled = value;
             }
@@ -1821,7 +1821,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomFactor", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomFactor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalZoomFactor;
             }
@@ -1829,7 +1829,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomFactor", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomFactor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalZoomFactor = value;
             }
@@ -1842,7 +1842,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomX", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomX", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalZoomX;
             }
@@ -1850,7 +1850,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomX", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomX", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalZoomX = value;
             }
@@ -1863,7 +1863,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomY", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomY", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DigitalZoomY;
             }
@@ -1871,7 +1871,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DigitalZoomY", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DigitalZoomY", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DigitalZoomY = value;
             }
@@ -1884,7 +1884,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Display", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Display", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Display;
             }
@@ -1892,7 +1892,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Display", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Display", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.Display = value;
             }
@@ -1905,7 +1905,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayErrorMsg", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayErrorMsg", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DisplayErrorMsg;
             }
@@ -1913,7 +1913,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayErrorMsg", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayErrorMsg", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DisplayErrorMsg = value;
             }
@@ -1926,7 +1926,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayMotionFrame", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayMotionFrame", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DisplayMotionFrame;
             }
@@ -1934,7 +1934,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayMotionFrame", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayMotionFrame", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DisplayMotionFrame = value;
             }
@@ -1947,7 +1947,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayPeriod", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayPeriod", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DisplayPeriod;
             }
@@ -1955,7 +1955,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayPeriod", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayPeriod", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DisplayPeriod = value;
             }
@@ -1970,7 +1970,7 @@ namespace AxVITAMINDECODERLib
                 // until the control exists, so it must be set in code after creation.
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayTimeFormat", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayTimeFormat", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DisplayTimeFormat;
             }
@@ -1978,7 +1978,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DisplayTimeFormat", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DisplayTimeFormat", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DisplayTimeFormat = value;
             }
@@ -1995,7 +1995,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DrawHwnd", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DrawHwnd", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.DrawHwnd;
             }
@@ -2003,7 +2003,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("DrawHwnd", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("DrawHwnd", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.DrawHwnd = value;
             }
@@ -2016,7 +2016,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("EventTypes", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("EventTypes", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.EventTypes;
             }
@@ -2024,7 +2024,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("EventTypes", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("EventTypes", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.EventTypes = value;
             }
@@ -2037,7 +2037,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ForceGDI", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ForceGDI", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ForceGDI;
             }
@@ -2045,7 +2045,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ForceGDI", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ForceGDI", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ForceGDI = value;
             }
@@ -2058,7 +2058,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ForceNonYUV", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ForceNonYUV", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ForceNonYUV;
             }
@@ -2066,7 +2066,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ForceNonYUV", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ForceNonYUV", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ForceNonYUV = value;
             }
@@ -2082,7 +2082,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("FrameRate", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("FrameRate", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.FrameRate;
             }
@@ -2095,7 +2095,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("GDIUseStretchBlt", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("GDIUseStretchBlt", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.GDIUseStretchBlt;
             }
@@ -2103,7 +2103,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("GDIUseStretchBlt", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("GDIUseStretchBlt", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.GDIUseStretchBlt = value;
             }
@@ -2120,7 +2120,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("GetMaskEditParmUrl", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("GetMaskEditParmUrl", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.GetMaskEditParmUrl;
             }
@@ -2128,7 +2128,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("GetMaskEditParmUrl", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("GetMaskEditParmUrl", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.GetMaskEditParmUrl = value;
             }
@@ -2145,7 +2145,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("SetMaskEditParmUrl", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("SetMaskEditParmUrl", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.SetMaskEditParmUrl;
             }
@@ -2153,7 +2153,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("SetMaskEditParmUrl", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("SetMaskEditParmUrl", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.SetMaskEditParmUrl = value;
             }
@@ -2169,7 +2169,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("GetMDParmUrl", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("GetMDParmUrl", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.GetMDParmUrl;
             }
@@ -2177,7 +2177,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("GetMDParmUrl", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("GetMDParmUrl", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.GetMDParmUrl = value;
             }
@@ -2193,7 +2193,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("SetMDParmUrl", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("SetMDParmUrl", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.SetMDParmUrl;
             }
@@ -2201,7 +2201,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("SetMDParmUrl", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("SetMDParmUrl", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.SetMDParmUrl = value;
             }
@@ -2214,7 +2214,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("HttpPort", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("HttpPort", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.HttpPort;
             }
@@ -2222,7 +2222,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("HttpPort", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("HttpPort", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.HttpPort = value;
             }
@@ -2235,7 +2235,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IndexSize", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IndexSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IndexSize;
             }
@@ -2243,7 +2243,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IndexSize", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IndexSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IndexSize = value;
             }
@@ -2256,7 +2256,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IgnoreBorder", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IgnoreBorder", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IgnoreBorder;
             }
@@ -2264,7 +2264,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IgnoreBorder", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IgnoreBorder", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IgnoreBorder = value;
             }
@@ -2277,7 +2277,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IgnoreCaption", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IgnoreCaption", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IgnoreCaption;
             }
@@ -2285,7 +2285,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IgnoreCaption", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IgnoreCaption", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IgnoreCaption = value;
             }
@@ -2301,7 +2301,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("IsRecording", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("IsRecording", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IsRecording;
             }
@@ -2314,7 +2314,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("JpegQuality", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("JpegQuality", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.JpegQuality;
             }
@@ -2322,7 +2322,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("JpegQuality", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("JpegQuality", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.JpegQuality = value;
             }
@@ -2335,7 +2335,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("JpegSecsPerFrame", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("JpegSecsPerFrame", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.JpegSecsPerFrame;
             }
@@ -2343,7 +2343,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("JpegSecsPerFrame", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("JpegSecsPerFrame", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.JpegSecsPerFrame = value;
             }
@@ -2356,7 +2356,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("JpegURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("JpegURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.JpegURL;
             }
@@ -2364,7 +2364,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("JpegURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("JpegURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.JpegURL = value;
             }
@@ -2377,7 +2377,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Language;
             }
@@ -2385,7 +2385,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.Language = value;
             }
@@ -2401,7 +2401,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("LeftTitleSpace", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("LeftTitleSpace", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.LeftTitleSpace;
             }
@@ -2409,7 +2409,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("LeftTitleSpace", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("LeftTitleSpace", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.LeftTitleSpace = value;
             }
@@ -2425,7 +2425,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MaxFileSize", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MaxFileSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MaxFileSize;
             }
@@ -2433,7 +2433,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MaxFileSize", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MaxFileSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MaxFileSize = value;
             }
@@ -2449,7 +2449,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MediaRecord", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MediaRecord", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MediaRecord;
             }
@@ -2462,7 +2462,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MaxLocationSize", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MaxLocationSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MaxLocationSize;
             }
@@ -2470,7 +2470,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MaxLocationSize", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MaxLocationSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MaxLocationSize = value;
             }
@@ -2483,7 +2483,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MDEditMode", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MDEditMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MDEditMode;
             }
@@ -2491,7 +2491,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MDEditMode", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MDEditMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MDEditMode = value;
             }
@@ -2504,7 +2504,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MicVolume", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MicVolume", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MicVolume;
             }
@@ -2512,7 +2512,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MicVolume", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MicVolume", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MicVolume = value;
             }
@@ -2525,7 +2525,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MicMute", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MicMute", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MicMute;
             }
@@ -2533,7 +2533,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MicMute", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MicMute", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MicMute = value;
             }
@@ -2550,7 +2550,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MediaType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MediaType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MediaType;
             }
@@ -2558,7 +2558,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("MediaType", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("MediaType", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MediaType = value;
             }
@@ -2571,7 +2571,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyNewAudio", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyNewAudio", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.NotifyNewAudio;
             }
@@ -2579,7 +2579,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyNewAudio", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyNewAudio", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.NotifyNewAudio = value;
             }
@@ -2592,7 +2592,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyAudioPacket", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyAudioPacket", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.NotifyAudioPacket;
             }
@@ -2600,7 +2600,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyAudioPacket", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyAudioPacket", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.NotifyAudioPacket = value;
             }
@@ -2613,7 +2613,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyVideoData", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyVideoData", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.NotifyVideoData;
             }
@@ -2621,7 +2621,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyVideoData", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyVideoData", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.NotifyVideoData = value;
             }
@@ -2634,7 +2634,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyImageFormat", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyImageFormat", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.NotifyImageFormat;
             }
@@ -2642,7 +2642,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyImageFormat", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyImageFormat", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.NotifyImageFormat = value;
             }
@@ -2655,7 +2655,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyVideoPacket", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyVideoPacket", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.NotifyVideoPacket;
             }
@@ -2663,7 +2663,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("NotifyVideoPacket", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("NotifyVideoPacket", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.NotifyVideoPacket = value;
             }
@@ -2679,7 +2679,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RegkeyRoot", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RegkeyRoot", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RegkeyRoot;
             }
@@ -2687,7 +2687,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RegkeyRoot", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RegkeyRoot", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RegkeyRoot = value;
             }
@@ -2700,7 +2700,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RegSubKey", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RegSubKey", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RegSubKey;
             }
@@ -2708,7 +2708,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RegSubKey", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RegSubKey", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RegSubKey = value;
             }
@@ -2721,7 +2721,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ReadSettingByParam", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ReadSettingByParam", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ReadSettingByParam;
             }
@@ -2729,7 +2729,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ReadSettingByParam", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ReadSettingByParam", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ReadSettingByParam = value;
             }
@@ -2745,7 +2745,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ReadWriteTimeout", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ReadWriteTimeout", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ReadWriteTimeout;
             }
@@ -2753,7 +2753,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ReadWriteTimeout", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ReadWriteTimeout", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ReadWriteTimeout = value;
             }
@@ -2769,7 +2769,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ReconnectionWait", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ReconnectionWait", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ReconnectionWait;
             }
@@ -2777,7 +2777,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ReconnectionWait", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ReconnectionWait", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ReconnectionWait = value;
             }
@@ -2790,7 +2790,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RightTitleSpace", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RightTitleSpace", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RightTitleSpace;
             }
@@ -2798,7 +2798,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RightTitleSpace", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RightTitleSpace", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RightTitleSpace = value;
             }
@@ -2811,7 +2811,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RemoteIDStr", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RemoteIDStr", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RemoteIDStr;
             }
@@ -2819,7 +2819,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RemoteIDStr", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RemoteIDStr", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RemoteIDStr = value;
             }
@@ -2832,7 +2832,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RemoteIPAddr", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RemoteIPAddr", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RemoteIPAddr;
             }
@@ -2840,7 +2840,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RemoteIPAddr", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RemoteIPAddr", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RemoteIPAddr = value;
             }
@@ -2853,7 +2853,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ServerModelType", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ServerModelType", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ServerModelType;
             }
@@ -2861,7 +2861,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("ServerModelType", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("ServerModelType", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ServerModelType = value;
             }
@@ -2874,7 +2874,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Stretch", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Stretch", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Stretch;
             }
@@ -2882,7 +2882,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Stretch", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Stretch", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.Stretch = value;
             }
@@ -2895,7 +2895,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("StreamingOption", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("StreamingOption", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.StreamingOption;
             }
@@ -2903,7 +2903,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("StreamingOption", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("StreamingOption", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.StreamingOption = value;
             }
@@ -2916,7 +2916,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TalkButtonStyle", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TalkButtonStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.TalkButtonStyle;
             }
@@ -2924,7 +2924,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TalkButtonStyle", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TalkButtonStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.TalkButtonStyle = value;
             }
@@ -2941,7 +2941,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TitleBarColor", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TitleBarColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // The raw 32-bit value from the control is turned back into a Color, so 0x000000FF
                 // reads back as red.
@@ -2951,7 +2951,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TitleBarColor", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TitleBarColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // OLE colors keep red in the low byte, so Color.Red goes out as 0x000000FF (255)
                 // and Color.Blue as 0x00FF0000.
@@ -2966,7 +2966,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TitleTextColor", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TitleTextColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return AxHost.GetColorFromOleColor(this.ocx.TitleTextColor);
             }
@@ -2974,7 +2974,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TitleTextColor", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TitleTextColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.TitleTextColor = AxHost.GetOleColorFromColor(value);
             }
@@ -2987,7 +2987,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("VideoSize2K", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("VideoSize2K", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.VideoSize2K;
             }
@@ -2995,7 +2995,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("VideoSize2K", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("VideoSize2K", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.VideoSize2K = value;
             }
@@ -3008,7 +3008,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("VideoQuality2K", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("VideoQuality2K", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.VideoQuality2K;
             }
@@ -3016,7 +3016,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("VideoQuality2K", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("VideoQuality2K", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.VideoQuality2K = value;
             }
@@ -3032,7 +3032,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("VideoBitRate", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("VideoBitRate", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.VideoBitRate;
             }
@@ -3045,7 +3045,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("UartURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("UartURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.UartURL;
             }
@@ -3053,7 +3053,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("UartURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("UartURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.UartURL = value;
             }
@@ -3066,7 +3066,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("UserName", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("UserName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.UserName;
             }
@@ -3074,7 +3074,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("UserName", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("UserName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.UserName = value;
             }
@@ -3087,7 +3087,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("UserDateFormat", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("UserDateFormat", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.UserDateFormat;
             }
@@ -3095,7 +3095,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("UserDateFormat", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("UserDateFormat", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.UserDateFormat = value;
             }
@@ -3108,7 +3108,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PlayVolume", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PlayVolume", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PlayVolume;
             }
@@ -3116,7 +3116,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PlayVolume", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PlayVolume", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PlayVolume = value;
             }
@@ -3129,7 +3129,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PlayMute", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PlayMute", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PlayMute;
             }
@@ -3137,7 +3137,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PlayMute", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PlayMute", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PlayMute = value;
             }
@@ -3150,7 +3150,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PreBufferMemorySize", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PreBufferMemorySize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PreBufferMemorySize;
             }
@@ -3158,7 +3158,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PreBufferMemorySize", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PreBufferMemorySize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PreBufferMemorySize = value;
             }
@@ -3171,7 +3171,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PreEventTime", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PreEventTime", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PreEventTime;
             }
@@ -3179,7 +3179,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PreEventTime", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PreEventTime", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PreEventTime = value;
             }
@@ -3192,7 +3192,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PanelButtonStyle", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PanelButtonStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PanelButtonStyle;
             }
@@ -3200,7 +3200,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PanelButtonStyle", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PanelButtonStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PanelButtonStyle = value;
             }
@@ -3217,7 +3217,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Password", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Password", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Password;
             }
@@ -3225,7 +3225,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("Password", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("Password", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.Password = value;
             }
@@ -3238,7 +3238,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PresetURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PresetURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PresetURL;
             }
@@ -3246,7 +3246,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PresetURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PresetURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PresetURL = value;
             }
@@ -3259,7 +3259,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PtzURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PtzURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PtzURL;
             }
@@ -3267,7 +3267,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PtzURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PtzURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PtzURL = value;
             }
@@ -3280,7 +3280,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PostEventTime", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PostEventTime", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PostEventTime;
             }
@@ -3288,7 +3288,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("PostEventTime", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("PostEventTime", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PostEventTime = value;
             }
@@ -3301,7 +3301,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RecallURL", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RecallURL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RecallURL;
             }
@@ -3309,7 +3309,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("RecallURL", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("RecallURL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RecallURL = value;
             }
@@ -3325,7 +3325,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("TextOnVideo", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("TextOnVideo", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.TextOnVideo;
             }
@@ -3341,7 +3341,7 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("WheelEventHandler", AxHost.ActiveXInvokeKind.GetProperty);
+                    throw new AxHost.InvalidActiveXStateException("WheelEventHandler", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.WheelEventHandler;
             }
@@ -3349,10 +3349,266 @@ namespace AxVITAMINDECODERLib
             {
                 if (this.ocx == null)
                 {
-                    throw new AxHost.InvalidActiveXStateException("WheelEventHandler", AxHost.ActiveXInvokeKind.SetProperty);
+                    throw new AxHost.InvalidActiveXStateException("WheelEventHandler", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.WheelEventHandler = value;
             }
+        }
+    }
+
+    /// <summary>
+    /// The handler type of the wrapper's OnClick event; sender is the AxVitaminCtrl that raised it.
+    /// </summary>
+    public delegate void _IVitaminCtrlEvents_OnClickEventHandler(object sender, _IVitaminCtrlEvents_OnClickEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnConnectionBrokenEventHandler(object sender, _IVitaminCtrlEvents_OnConnectionBrokenEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnNewAudioPieceEventHandler(object sender, _IVitaminCtrlEvents_OnNewAudioPieceEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnConnectionOKEventHandler(object sender, _IVitaminCtrlEvents_OnConnectionOKEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnRecordStatusEventHandler(object sender, _IVitaminCtrlEvents_OnRecordStatusEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnMDAlertEventHandler(object sender, _IVitaminCtrlEvents_OnMDAlertEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnNewVideoEventHandler(object sender, _IVitaminCtrlEvents_OnNewVideoEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnNewPacketEventHandler(object sender, _IVitaminCtrlEvents_OnNewPacketEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler(object sender, _IVitaminCtrlEvents_OnRequestAVIFileNameEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnAVIStatusEventHandler(object sender, _IVitaminCtrlEvents_OnAVIStatusEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnServerModelTypeEventHandler(object sender, _IVitaminCtrlEvents_OnServerModelTypeEvent e);
+
+    public delegate void _IVitaminCtrlEvents_OnDIDOAlertEventHandler(object sender, _IVitaminCtrlEvents_OnDIDOAlertEvent e);
+
+    /// <summary>
+    /// Holds the arguments of the control's OnClick in fields named as the event interface names
+    /// them; a handler may overwrite a field that the control passes by reference.
+    /// </summary>
+    public class _IVitaminCtrlEvents_OnClickEvent
+    {
+        public int lX;
+        public int lY;
+
+        public _IVitaminCtrlEvents_OnClickEvent(int lX, int lY)
+        {
+            this.lX = lX;
+            this.lY = lY;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnConnectionBrokenEvent
+    {
+        public VITAMINDECODERLib.EConnectionType eConnType;
+
+        public _IVitaminCtrlEvents_OnConnectionBrokenEvent(VITAMINDECODERLib.EConnectionType eConnType)
+        {
+            this.eConnType = eConnType;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnNewAudioPieceEvent
+    {
+        public object vPiece;
+
+        public _IVitaminCtrlEvents_OnNewAudioPieceEvent(object vPiece)
+        {
+            this.vPiece = vPiece;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnConnectionOKEvent
+    {
+        public VITAMINDECODERLib.EConnectionType eConnType;
+
+        public _IVitaminCtrlEvents_OnConnectionOKEvent(VITAMINDECODERLib.EConnectionType eConnType)
+        {
+            this.eConnType = eConnType;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnRecordStatusEvent
+    {
+        public int lStatusCode;
+        public int lParam;
+
+        public _IVitaminCtrlEvents_OnRecordStatusEvent(int lStatusCode, int lParam)
+        {
+            this.lStatusCode = lStatusCode;
+            this.lParam = lParam;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnMDAlertEvent
+    {
+        public object vWinStatus;
+
+        public _IVitaminCtrlEvents_OnMDAlertEvent(object vWinStatus)
+        {
+            this.vWinStatus = vWinStatus;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnNewVideoEvent
+    {
+        public bool bSignal;
+        public bool bDecodedImg;
+        public object vPiece;
+
+        public _IVitaminCtrlEvents_OnNewVideoEvent(bool bSignal, bool bDecodedImg, object vPiece)
+        {
+            this.bSignal = bSignal;
+            this.bDecodedImg = bDecodedImg;
+            this.vPiece = vPiece;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnNewPacketEvent
+    {
+        public bool bVideo;
+        public object vPiece;
+
+        public _IVitaminCtrlEvents_OnNewPacketEvent(bool bVideo, object vPiece)
+        {
+            this.bVideo = bVideo;
+            this.vPiece = vPiece;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnRequestAVIFileNameEvent
+    {
+        public object pvTime;
+
+        public _IVitaminCtrlEvents_OnRequestAVIFileNameEvent(object pvTime)
+        {
+            this.pvTime = pvTime;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnAVIStatusEvent
+    {
+        public VITAMINDECODERLib.EAVIRecordState eStatus;
+
+        public _IVitaminCtrlEvents_OnAVIStatusEvent(VITAMINDECODERLib.EAVIRecordState eStatus)
+        {
+            this.eStatus = eStatus;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnServerModelTypeEvent
+    {
+        public VITAMINDECODERLib.EServerModelType eNewServerModelType;
+
+        public _IVitaminCtrlEvents_OnServerModelTypeEvent(VITAMINDECODERLib.EServerModelType eNewServerModelType)
+        {
+            this.eNewServerModelType = eNewServerModelType;
+        }
+    }
+
+    public class _IVitaminCtrlEvents_OnDIDOAlertEvent
+    {
+        public int lChangeFlag;
+        public int lValue;
+
+        public _IVitaminCtrlEvents_OnDIDOAlertEvent(int lChangeFlag, int lValue)
+        {
+            this.lChangeFlag = lChangeFlag;
+            this.lValue = lValue;
+        }
+    }
+
+    /// <summary>
+    /// The sink that CreateSink joins to the control's connection point. Each event from the
+    /// control becomes an event object handed to the parent's RaiseOnOn method; for a parameter
+    /// passed by reference, what a handler left in the field goes back to the control.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxVitaminCtrlEventMulticaster : VITAMINDECODERLib._IVitaminCtrlEvents
+    {
+        private AxVitaminCtrl parent;
+
+        public AxVitaminCtrlEventMulticaster(AxVitaminCtrl parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void OnClick(int lX, int lY)
+        {
+            _IVitaminCtrlEvents_OnClickEvent onClickEvent = new _IVitaminCtrlEvents_OnClickEvent(lX, lY);
+            this.parent.RaiseOnOnClick(this.parent, onClickEvent);
+        }
+
+        public virtual void OnConnectionBroken(VITAMINDECODERLib.EConnectionType eConnType)
+        {
+            _IVitaminCtrlEvents_OnConnectionBrokenEvent onConnectionBrokenEvent = new _IVitaminCtrlEvents_OnConnectionBrokenEvent(eConnType);
+            this.parent.RaiseOnOnConnectionBroken(this.parent, onConnectionBrokenEvent);
+        }
+
+        public virtual void OnNewAudioPiece(ref object vPiece)
+        {
+            _IVitaminCtrlEvents_OnNewAudioPieceEvent onNewAudioPieceEvent = new _IVitaminCtrlEvents_OnNewAudioPieceEvent(vPiece);
+            this.parent.RaiseOnOnNewAudioPiece(this.parent, onNewAudioPieceEvent);
+            vPiece = onNewAudioPieceEvent.vPiece;
+        }
+
+        public virtual void OnConnectionOK(VITAMINDECODERLib.EConnectionType eConnType)
+        {
+            _IVitaminCtrlEvents_OnConnectionOKEvent onConnectionOKEvent = new _IVitaminCtrlEvents_OnConnectionOKEvent(eConnType);
+            this.parent.RaiseOnOnConnectionOK(this.parent, onConnectionOKEvent);
+        }
+
+        public virtual void OnRecordStatus(int lStatusCode, int lParam)
+        {
+            _IVitaminCtrlEvents_OnRecordStatusEvent onRecordStatusEvent = new _IVitaminCtrlEvents_OnRecordStatusEvent(lStatusCode, lParam);
+            this.parent.RaiseOnOnRecordStatus(this.parent, onRecordStatusEvent);
+        }
+
+        public virtual void OnMDAlert(ref object vWinStatus)
+        {
+            _IVitaminCtrlEvents_OnMDAlertEvent onMDAlertEvent = new _IVitaminCtrlEvents_OnMDAlertEvent(vWinStatus);
+            this.parent.RaiseOnOnMDAlert(this.parent, onMDAlertEvent);
+            vWinStatus = onMDAlertEvent.vWinStatus;
+        }
+
+        public virtual void OnNewVideo(bool bSignal, bool bDecodedImg, ref object vPiece)
+        {
+            _IVitaminCtrlEvents_OnNewVideoEvent onNewVideoEvent = new _IVitaminCtrlEvents_OnNewVideoEvent(bSignal, bDecodedImg, vPiece);
+            this.parent.RaiseOnOnNewVideo(this.parent, onNewVideoEvent);
+            vPiece = onNewVideoEvent.vPiece;
+        }
+
+        public virtual void OnNewPacket(bool bVideo, ref object vPiece)
+        {
+            _IVitaminCtrlEvents_OnNewPacketEvent onNewPacketEvent = new _IVitaminCtrlEvents_OnNewPacketEvent(bVideo, vPiece);
+            this.parent.RaiseOnOnNewPacket(this.parent, onNewPacketEvent);
+            vPiece = onNewPacketEvent.vPiece;
+        }
+
+        public virtual void OnRequestAVIFileName(ref object pvTime)
+        {
+            _IVitaminCtrlEvents_OnRequestAVIFileNameEvent onRequestAVIFileNameEvent = new _IVitaminCtrlEvents_OnRequestAVIFileNameEvent(pvTime);
+            this.parent.RaiseOnOnRequestAVIFileName(this.parent, onRequestAVIFileNameEvent);
+            pvTime = onRequestAVIFileNameEvent.pvTime;
+        }
+
+        public virtual void OnAVIStatus(VITAMINDECODERLib.EAVIRecordState eStatus)
+        {
+            _IVitaminCtrlEvents_OnAVIStatusEvent onAVIStatusEvent = new _IVitaminCtrlEvents_OnAVIStatusEvent(eStatus);
+            this.parent.RaiseOnOnAVIStatus(this.parent, onAVIStatusEvent);
+        }
+
+        public virtual void OnServerModelType(VITAMINDECODERLib.EServerModelType eNewServerModelType)
+        {
+            _IVitaminCtrlEvents_OnServerModelTypeEvent onServerModelTypeEvent = new _IVitaminCtrlEvents_OnServerModelTypeEvent(eNewServerModelType);
+            this.parent.RaiseOnOnServerModelType(this.parent, onServerModelTypeEvent);
+        }
+
+        public virtual void OnDIDOAlert(int lChangeFlag, int lValue)
+        {
+            _IVitaminCtrlEvents_OnDIDOAlertEvent onDIDOAlertEvent = new _IVitaminCtrlEvents_OnDIDOAlertEvent(lChangeFlag, lValue);
+            this.parent.RaiseOnOnDIDOAlert(this.parent, onDIDOAlertEvent);
         }
     }
 }

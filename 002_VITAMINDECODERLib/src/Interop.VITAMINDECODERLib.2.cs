@@ -521,53 +521,2076 @@ namespace VITAMINDECODERLib
             [global::System.Runtime.InteropServices.In()]
             int lIndex);
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_ServerConfigSection(
+            [global::System.Runtime.InteropServices.In()]
+            int lCfgIndex);
+
+        // Properties
+
+        [global::System.Runtime.InteropServices.DispId(1)]
+        public virtual extern string Url
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(268)]
+        public virtual extern string AVIFilePathName
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(239)]
+        public virtual extern bool AutoAVISettings
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(28)]
+        public virtual extern bool AutoReconnect
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(265)]
+        public virtual extern bool AutoServerModelType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(269)]
+        public virtual extern bool AVIManualNaming
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(270)]
+        public virtual extern int AVIMaxFileSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(271)]
+        public virtual extern int AVIMaxFileTimeLength
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(238)]
+        public virtual extern global::VITAMINDECODERLib.EAVIRecordState AVIStatus
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(240)]
+        public virtual extern int AVIVideoFrameRate
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(243)]
+        public virtual extern int AVIVideoHeight
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(241)]
+        public virtual extern bool AVIVideoSizeByStream
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(242)]
+        public virtual extern int AVIVideoWidth
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(37)]
+        public virtual extern int AudioBitRate
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(231)]
+        public virtual extern string AVIPath
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(233)]
+        public virtual extern string BitmapFile
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(73)]
+        public virtual extern bool CircularMode
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(29)]
+        public virtual extern global::VITAMINDECODERLib.EClickEventHandler ClickEventHandler
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(208)]
+        public virtual extern global::VITAMINDECODERLib.EConnProtocol ConnectionProtocol
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(209)]
+        public virtual extern int ConnectionTimeout
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(6)]
+        public virtual extern global::VITAMINDECODERLib.EAudioCodecType CurrentAudioCodecType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(7)]
+        public virtual extern int CurrentAudioPort
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(201)]
+        public virtual extern int CurrentControlCam
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(207)]
+        public virtual extern global::VITAMINDECODERLib.EMediaType CurrentMediaType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(205)]
+        public virtual extern global::VITAMINDECODERLib.EConnProtocol CurrentProtocol
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(206)]
+        public virtual extern global::VITAMINDECODERLib.EVideoCodecType CurrentVideoCodecType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(9)]
+        public virtual extern int CurrentVideoPort
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(253)]
+        public virtual extern int ControlButtonOpts
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(218)]
+        public virtual extern int ControlID
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(235)]
+        public virtual extern global::VITAMINDECODERLib.EControlStatus ControlStatus
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(70)]
+        public virtual extern string DatabasePath
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(264)]
+        public virtual extern bool DBHierarchy
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(5)]
+        public virtual extern int ControlPort
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(202)]
+        public virtual extern global::VITAMINDECODERLib.EControlType ControlType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(74)]
+        public virtual extern string Location
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(47)]
+        public virtual extern bool DDrawOnePass
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(40)]
+        public virtual extern bool Deblocking
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(100)]
+        public virtual extern bool DecodeAV
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(12)]
+        public virtual extern string DigitalInURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(13)]
+        public virtual extern string DigitalOutURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(95)]
+        public virtual extern bool DigitalZoomEnableChk
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(99)]
+        public virtual extern bool DigitalZoomEnabled
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(96)]
+        public virtual extern int DigitalZoomFactor
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(97)]
+        public virtual extern int DigitalZoomX
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(98)]
+        public virtual extern int DigitalZoomY
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(14)]
+        public virtual extern bool Display
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(43)]
+        public virtual extern bool DisplayErrorMsg
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(254)]
+        public virtual extern bool DisplayMotionFrame
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(263)]
+        public virtual extern int DisplayPeriod
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(92)]
+        public virtual extern global::VITAMINDECODERLib.EDisplayTimeFormat DisplayTimeFormat
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(41)]
+        public virtual extern int DrawHwnd
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(103)]
+        public virtual extern int EventTypes
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(45)]
+        public virtual extern bool ForceGDI
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(258)]
+        public virtual extern bool ForceNonYUV
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(38)]
+        public virtual extern int FrameRate
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(46)]
+        public virtual extern bool GDIUseStretchBlt
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(256)]
+        public virtual extern string GetMaskEditParmUrl
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(257)]
+        public virtual extern string SetMaskEditParmUrl
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(17)]
+        public virtual extern string GetMDParmUrl
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(31)]
+        public virtual extern string SetMDParmUrl
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(18)]
+        public virtual extern int HttpPort
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(71)]
+        public virtual extern int IndexSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(48)]
+        public virtual extern bool IgnoreBorder
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(49)]
+        public virtual extern bool IgnoreCaption
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(236)]
+        public virtual extern bool IsRecording
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(225)]
+        public virtual extern int JpegQuality
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(226)]
+        public virtual extern int JpegSecsPerFrame
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(227)]
+        public virtual extern string JpegURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(20)]
+        public virtual extern string Language
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(210)]
+        public virtual extern int LeftTitleSpace
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(72)]
+        public virtual extern int MaxFileSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(75)]
+        public virtual extern bool MediaRecord
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(93)]
+        public virtual extern int MaxLocationSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(21)]
+        public virtual extern bool MDEditMode
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(251)]
+        public virtual extern int MicVolume
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(252)]
+        public virtual extern bool MicMute
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(212)]
+        public virtual extern global::VITAMINDECODERLib.EMediaType MediaType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(42)]
+        public virtual extern bool NotifyNewAudio
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(245)]
+        public virtual extern bool NotifyAudioPacket
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(213)]
+        public virtual extern bool NotifyVideoData
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(214)]
+        public virtual extern global::VITAMINDECODERLib.EPictureFormat NotifyImageFormat
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(246)]
+        public virtual extern bool NotifyVideoPacket
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(228)]
+        public virtual extern global::VITAMINDECODERLib.ERegistryRoot RegkeyRoot
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(219)]
+        public virtual extern string RegSubKey
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(44)]
+        public virtual extern bool ReadSettingByParam
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(222)]
+        public virtual extern int ReadWriteTimeout
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(26)]
+        public virtual extern int ReconnectionWait
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(211)]
+        public virtual extern int RightTitleSpace
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(220)]
+        public virtual extern string RemoteIDStr
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(3)]
+        public virtual extern string RemoteIPAddr
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(244)]
+        public virtual extern global::VITAMINDECODERLib.EServerModelType ServerModelType
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(32)]
+        public virtual extern bool Stretch
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(217)]
+        public virtual extern global::VITAMINDECODERLib.EStreamingOption StreamingOption
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(221)]
+        public virtual extern global::VITAMINDECODERLib.ETalkBtnStyle TalkButtonStyle
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(215)]
+        public virtual extern uint TitleBarColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(216)]
+        public virtual extern uint TitleTextColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(247)]
+        public virtual extern global::VITAMINDECODERLib.EVideoSize2K VideoSize2K
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(248)]
+        public virtual extern global::VITAMINDECODERLib.EVideoQuality2K VideoQuality2K
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(39)]
+        public virtual extern int VideoBitRate
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(33)]
+        public virtual extern string UartURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(34)]
+        public virtual extern string UserName
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(91)]
+        public virtual extern bool UserDateFormat
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(223)]
+        public virtual extern int PlayVolume
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(224)]
+        public virtual extern bool PlayMute
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(266)]
+        public virtual extern int PreBufferMemorySize
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(101)]
+        public virtual extern int PreEventTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(232)]
+        public virtual extern global::VITAMINDECODERLib.EPanelBtnStyle PanelButtonStyle
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(22)]
+        public virtual extern string Password
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(23)]
+        public virtual extern string PresetURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(24)]
+        public virtual extern string PtzURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(102)]
+        public virtual extern int PostEventTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(25)]
+        public virtual extern string RecallURL
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(262)]
+        public virtual extern string TextOnVideo
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(229)]
+        public virtual extern bool WheelEventHandler
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
         // Events
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnClickEventHandler OnClick;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnClickEventHandler OnClick;
         /// <summary>
         /// These events are wired to _IVitaminCtrlEvents through the ComSourceInterfaces attribute.
         /// Each handler type must match the signature of the corresponding event method there.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionBrokenEventHandler OnConnectionBroken;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionBrokenEventHandler OnConnectionBroken;
         /// <summary>
         /// The audio data comes through the delegate as a ref object.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewAudioPieceEventHandler OnNewAudioPiece;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewAudioPieceEventHandler OnNewAudioPiece;
         /// <summary>
         /// Raised with the connection type, using the same enum as OnConnectionBroken.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionOKEventHandler OnConnectionOK;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionOKEventHandler OnConnectionOK;
         /// <summary>
         /// Carries two ints, a status code and a parameter.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRecordStatusEventHandler OnRecordStatus;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRecordStatusEventHandler OnRecordStatus;
         /// <summary>
         /// The window status comes through the delegate as a ref object.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnMDAlertEventHandler OnMDAlert;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnMDAlertEventHandler OnMDAlert;
         /// <summary>
         /// Carries two flags and a data object.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewVideoEventHandler OnNewVideo;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewVideoEventHandler OnNewVideo;
         /// <summary>
         /// bVideo tells video packets from other packets.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewPacketEventHandler OnNewPacket;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewPacketEventHandler OnNewPacket;
         /// <summary>
         /// The handler receives pvTime by reference.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler OnRequestAVIFileName;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler OnRequestAVIFileName;
         /// <summary>
         /// Carries the same enum that hiddenFunction lists as eRec.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnAVIStatusEventHandler OnAVIStatus;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnAVIStatusEventHandler OnAVIStatus;
         /// <summary>
         /// Carries the new server model type.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnServerModelTypeEventHandler OnServerModelType;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnServerModelTypeEventHandler OnServerModelType;
         /// <summary>
         /// Carries two ints, a change flag and a value.
         /// </summary>
-        public virtual event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnDIDOAlertEventHandler OnDIDOAlert;
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnDIDOAlertEventHandler OnDIDOAlert;
+
+        // _IVitaminCtrlEvents_Event, implemented explicitly because an event accessor cannot
+        // implement an add_ or remove_ method of an interface
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnDIDOAlert(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnDIDOAlertEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnDIDOAlert(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnDIDOAlertEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnServerModelType(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnServerModelTypeEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnServerModelType(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnServerModelTypeEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnAVIStatus(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnAVIStatusEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnAVIStatus(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnAVIStatusEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnRequestAVIFileName(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnRequestAVIFileName(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnNewPacket(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewPacketEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnNewPacket(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewPacketEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnNewVideo(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewVideoEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnNewVideo(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewVideoEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnMDAlert(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnMDAlertEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnMDAlert(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnMDAlertEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnRecordStatus(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRecordStatusEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnRecordStatus(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnRecordStatusEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnConnectionOK(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionOKEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnConnectionOK(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionOKEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnNewAudioPiece(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewAudioPieceEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnNewAudioPiece(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnNewAudioPieceEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnConnectionBroken(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionBrokenEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnConnectionBroken(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionBrokenEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.add_OnClick(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnClickEventHandler handler);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void global::VITAMINDECODERLib._IVitaminCtrlEvents_Event.remove_OnClick(global::VITAMINDECODERLib._IVitaminCtrlEvents_OnClickEventHandler handler);
+    }
+
+    /// <summary>
+    /// The control's default interface, through which AxVitaminCtrl reaches every method and
+    /// property of the control. Each DispId must match the type library, as on VitaminCtrlClass.
+    /// </summary>
+    public interface IVitaminCtrl
+    {
+
+        // Methods
+
+        [global::System.Runtime.InteropServices.DispId(307)]
+        int StartAVIConversion();
+        [global::System.Runtime.InteropServices.DispId(308)]
+        int StopAVIConversion();
+        [global::System.Runtime.InteropServices.DispId(309)]
+        int ChooseAVIVideoCompressor(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrDialogTitle);
+        [global::System.Runtime.InteropServices.DispId(310)]
+        int ChooseAVIAudioCompressor(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrDialogTitle);
+        [global::System.Runtime.InteropServices.DispId(80)]
+        int StartMediaRecord(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EMediaType EMediaType);
+        [global::System.Runtime.InteropServices.DispId(81)]
+        int StopMediaRecord();
+        [global::System.Runtime.InteropServices.DispId(82)]
+        int SetLocation(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrLocation, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bAutoCreate);
+        [global::System.Runtime.InteropServices.DispId(83)]
+        int SetDatabasePath(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string newVal, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bAutoCreate);
+        [global::System.Runtime.InteropServices.DispId(151)]
+        int StartMediaRecordEx(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EMediaType EMediaType, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bEventRecord);
+        [global::System.Runtime.InteropServices.DispId(152)]
+        int RepairLocation(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrLocation);
+        [global::System.Runtime.InteropServices.DispId(153)]
+        int RepairDatabase(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrDatabase);
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Runtime.InteropServices.DispId(250)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_ServerConfigEntry(
+            [global::System.Runtime.InteropServices.In()]
+            int lCfgIndex);
+        [global::System.Runtime.InteropServices.DispId(55)]
+        int GetSnapshot(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EPictureFormat eFormat, 
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object pvData, 
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object pvInfo);
+        [global::System.Runtime.InteropServices.DispId(61)]
+        int SaveSnapshot(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EPictureFormat eFormat, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrFileName);
+        [global::System.Runtime.InteropServices.DispId(69)]
+        int RestoreControlHandle();
+        [global::System.Runtime.InteropServices.DispId(154)]
+        int SaveSendMail(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EPictureFormat nType, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrSendTo);
+        [global::System.Runtime.InteropServices.DispId(302)]
+        int SetBitmapHandle(
+            [global::System.Runtime.InteropServices.In()]
+            int lBitmapHandle);
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Runtime.InteropServices.DispId(234)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_ServerConfig(
+            [global::System.Runtime.InteropServices.In()]
+            int lCfgIndex, 
+            [global::System.Runtime.InteropServices.In()]
+            int lExtraIdx);
+        [global::System.Runtime.InteropServices.DispId(50)]
+        int Connect();
+        [global::System.Runtime.InteropServices.DispId(51)]
+        void Disconnect();
+        [global::System.Runtime.InteropServices.DispId(52)]
+        int GetConnectionStatus(
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object pvData);
+        [global::System.Runtime.InteropServices.DispId(53)]
+        int GetDigitalIn(
+            [global::System.Runtime.InteropServices.In()]
+            int lPort, 
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object plData);
+        [global::System.Runtime.InteropServices.DispId(60)]
+        int RecallPtzPosition(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrPos);
+        [global::System.Runtime.InteropServices.DispId(67)]
+        int SavePresetPosition(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrPosition);
+        [global::System.Runtime.InteropServices.DispId(84)]
+        int HttpCommand(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string strUrlCommand, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bPost, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bReadData, 
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object strRetData);
+        [global::System.Runtime.InteropServices.DispId(54)]
+        int GetPtzPresetPosition(
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object pvData);
+        [global::System.Runtime.InteropServices.DispId(301)]
+        void CloseConnect();
+        [global::System.Runtime.InteropServices.DispId(64)]
+        int SendDigitalOut(
+            [global::System.Runtime.InteropServices.In()]
+            int lPort, 
+            [global::System.Runtime.InteropServices.In()]
+            int lValue);
+        [global::System.Runtime.InteropServices.DispId(65)]
+        int SendUartCommand(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrCMD, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bFlush = false, 
+            [global::System.Runtime.InteropServices.In()]
+            int lPort = 1);
+        [global::System.Runtime.InteropServices.DispId(66)]
+        int SendUartCommandBinary(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            object vData, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bFlush = false, 
+            [global::System.Runtime.InteropServices.In()]
+            int lPort = 1);
+        [global::System.Runtime.InteropServices.DispId(68)]
+        int SendCameraControlSpeed(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.ESpeedType eType, 
+            [global::System.Runtime.InteropServices.In()]
+            int lSpeed);
+        [global::System.Runtime.InteropServices.DispId(150)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        void hiddenFunction(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EDBRecordEventType eEventType, 
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EDBStatusCode eStatusCode, 
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EPTZEnableFlag ePtz, 
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EServerConfig eCfg, 
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EAVIRecordState eRec, 
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EControlButtonState eState);
+        [global::System.Runtime.InteropServices.DispId(303)]
+        int RefreshServerConfig();
+        [global::System.Runtime.InteropServices.DispId(304)]
+        int SetServerConfig(
+            [global::System.Runtime.InteropServices.In()]
+            int lCfgIndex, 
+            [global::System.Runtime.InteropServices.In()]
+            int lExtraIdx, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrValue);
+        [global::System.Runtime.InteropServices.DispId(305)]
+        int UpdateServerConfig();
+        [global::System.Runtime.InteropServices.DispId(306)]
+        int SetServerDateTime(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrDate, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrTime);
+        [global::System.Runtime.InteropServices.DispId(311)]
+        int StartPacketInput(
+            [global::System.Runtime.InteropServices.In()]
+            global::VITAMINDECODERLib.EMediaType EMediaType);
+        [global::System.Runtime.InteropServices.DispId(312)]
+        int InputMediaPacket(
+            [global::System.Runtime.InteropServices.In()]
+            int lLength, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            ref object pvPacket);
+        [global::System.Runtime.InteropServices.DispId(313)]
+        int InputMediaPacketX(
+            [global::System.Runtime.InteropServices.In()]
+            int lLength, 
+            [global::System.Runtime.InteropServices.In()]
+            int lDataPtr);
+        [global::System.Runtime.InteropServices.DispId(314)]
+        int StopPacketInput();
+        [global::System.Runtime.InteropServices.DispId(58)]
+        int GetUartData(
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object pbstrData, 
+            [global::System.Runtime.InteropServices.In()]
+            int lReadLen, 
+            [global::System.Runtime.InteropServices.In()]
+            int lPort = 1, 
+            [global::System.Runtime.InteropServices.In()]
+            int lTimeout = 3000);
+        [global::System.Runtime.InteropServices.DispId(59)]
+        int GetUartDataBinary(
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            out object pvData, 
+            [global::System.Runtime.InteropServices.In()]
+            int lReadLen, 
+            [global::System.Runtime.InteropServices.In()]
+            int lPort = 1, 
+            [global::System.Runtime.InteropServices.In()]
+            int lTimeout = 3000);
+        [global::System.Runtime.InteropServices.DispId(62)]
+        int SendCameraCommand(
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string bstrCMD, 
+            [global::System.Runtime.InteropServices.In()]
+            int lTimeout = 30000);
+        [global::System.Runtime.InteropServices.DispId(63)]
+        int SendCameraCommandMap(
+            [global::System.Runtime.InteropServices.In()]
+            int lX, 
+            [global::System.Runtime.InteropServices.In()]
+            int lY);
+        [global::System.Runtime.InteropServices.DispId(318)]
+        int SetLangStringHex(
+            [global::System.Runtime.InteropServices.In()]
+            int lIndex, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string strValue);
+        [global::System.Runtime.InteropServices.DispId(319)]
+        int SetGivenLangInfo(
+            [global::System.Runtime.InteropServices.In()]
+            int lCodePage, 
+            [global::System.Runtime.InteropServices.In()]
+            int lFontSize, 
+            [global::System.Runtime.InteropServices.In()]
+            int lCharSet, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bPitch, 
+            [global::System.Runtime.InteropServices.In()]
+            bool bSwiss, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string strFontName);
+        [global::System.Runtime.InteropServices.DispId(320)]
+        int SetLangString(
+            [global::System.Runtime.InteropServices.In()]
+            int lIndex, 
+            [global::System.Runtime.InteropServices.In()]
+            [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string strUnicode);
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Runtime.InteropServices.DispId(321)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_EnglishString(
+            [global::System.Runtime.InteropServices.In()]
+            int lIndex);
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_ServerConfigSection(
+            [global::System.Runtime.InteropServices.In()]
+            int lCfgIndex);
+
+        // Properties
+
+        [global::System.Runtime.InteropServices.DispId(1)]
+        string Url
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(268)]
+        string AVIFilePathName
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(239)]
+        bool AutoAVISettings
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(28)]
+        bool AutoReconnect
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(265)]
+        bool AutoServerModelType
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(269)]
+        bool AVIManualNaming
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(270)]
+        int AVIMaxFileSize
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(271)]
+        int AVIMaxFileTimeLength
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(238)]
+        global::VITAMINDECODERLib.EAVIRecordState AVIStatus
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(240)]
+        int AVIVideoFrameRate
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(243)]
+        int AVIVideoHeight
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(241)]
+        bool AVIVideoSizeByStream
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(242)]
+        int AVIVideoWidth
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(37)]
+        int AudioBitRate
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(231)]
+        string AVIPath
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(233)]
+        string BitmapFile
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(73)]
+        bool CircularMode
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(29)]
+        global::VITAMINDECODERLib.EClickEventHandler ClickEventHandler
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(208)]
+        global::VITAMINDECODERLib.EConnProtocol ConnectionProtocol
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(209)]
+        int ConnectionTimeout
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(6)]
+        global::VITAMINDECODERLib.EAudioCodecType CurrentAudioCodecType
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(7)]
+        int CurrentAudioPort
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(201)]
+        int CurrentControlCam
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(207)]
+        global::VITAMINDECODERLib.EMediaType CurrentMediaType
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(205)]
+        global::VITAMINDECODERLib.EConnProtocol CurrentProtocol
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(206)]
+        global::VITAMINDECODERLib.EVideoCodecType CurrentVideoCodecType
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(9)]
+        int CurrentVideoPort
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(253)]
+        int ControlButtonOpts
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(218)]
+        int ControlID
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(235)]
+        global::VITAMINDECODERLib.EControlStatus ControlStatus
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(70)]
+        string DatabasePath
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(264)]
+        bool DBHierarchy
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(5)]
+        int ControlPort
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(202)]
+        global::VITAMINDECODERLib.EControlType ControlType
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(74)]
+        string Location
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(47)]
+        bool DDrawOnePass
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(40)]
+        bool Deblocking
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(100)]
+        bool DecodeAV
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(12)]
+        string DigitalInURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(13)]
+        string DigitalOutURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(95)]
+        bool DigitalZoomEnableChk
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(99)]
+        bool DigitalZoomEnabled
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(96)]
+        int DigitalZoomFactor
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(97)]
+        int DigitalZoomX
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(98)]
+        int DigitalZoomY
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(14)]
+        bool Display
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(43)]
+        bool DisplayErrorMsg
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(254)]
+        bool DisplayMotionFrame
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(263)]
+        int DisplayPeriod
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(92)]
+        global::VITAMINDECODERLib.EDisplayTimeFormat DisplayTimeFormat
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(41)]
+        int DrawHwnd
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(103)]
+        int EventTypes
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(45)]
+        bool ForceGDI
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(258)]
+        bool ForceNonYUV
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(38)]
+        int FrameRate
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(46)]
+        bool GDIUseStretchBlt
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(256)]
+        string GetMaskEditParmUrl
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(257)]
+        string SetMaskEditParmUrl
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(17)]
+        string GetMDParmUrl
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(31)]
+        string SetMDParmUrl
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(18)]
+        int HttpPort
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(71)]
+        int IndexSize
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(48)]
+        bool IgnoreBorder
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(49)]
+        bool IgnoreCaption
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(236)]
+        bool IsRecording
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(225)]
+        int JpegQuality
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(226)]
+        int JpegSecsPerFrame
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(227)]
+        string JpegURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(20)]
+        string Language
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(210)]
+        int LeftTitleSpace
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(72)]
+        int MaxFileSize
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(75)]
+        bool MediaRecord
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(93)]
+        int MaxLocationSize
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(21)]
+        bool MDEditMode
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(251)]
+        int MicVolume
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(252)]
+        bool MicMute
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(212)]
+        global::VITAMINDECODERLib.EMediaType MediaType
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(42)]
+        bool NotifyNewAudio
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(245)]
+        bool NotifyAudioPacket
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(213)]
+        bool NotifyVideoData
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(214)]
+        global::VITAMINDECODERLib.EPictureFormat NotifyImageFormat
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(246)]
+        bool NotifyVideoPacket
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(228)]
+        global::VITAMINDECODERLib.ERegistryRoot RegkeyRoot
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(219)]
+        string RegSubKey
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(44)]
+        bool ReadSettingByParam
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(222)]
+        int ReadWriteTimeout
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(26)]
+        int ReconnectionWait
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(211)]
+        int RightTitleSpace
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(220)]
+        string RemoteIDStr
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(3)]
+        string RemoteIPAddr
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(244)]
+        global::VITAMINDECODERLib.EServerModelType ServerModelType
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(32)]
+        bool Stretch
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(217)]
+        global::VITAMINDECODERLib.EStreamingOption StreamingOption
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(221)]
+        global::VITAMINDECODERLib.ETalkBtnStyle TalkButtonStyle
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(215)]
+        uint TitleBarColor
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(216)]
+        uint TitleTextColor
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(247)]
+        global::VITAMINDECODERLib.EVideoSize2K VideoSize2K
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(248)]
+        global::VITAMINDECODERLib.EVideoQuality2K VideoQuality2K
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(39)]
+        int VideoBitRate
+        {
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(33)]
+        string UartURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(34)]
+        string UserName
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(91)]
+        bool UserDateFormat
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(223)]
+        int PlayVolume
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(224)]
+        bool PlayMute
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(266)]
+        int PreBufferMemorySize
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(101)]
+        int PreEventTime
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(232)]
+        global::VITAMINDECODERLib.EPanelBtnStyle PanelButtonStyle
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(22)]
+        string Password
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(23)]
+        string PresetURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(24)]
+        string PtzURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(102)]
+        int PostEventTime
+        {
+            get;
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(25)]
+        string RecallURL
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(262)]
+        string TextOnVideo
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(229)]
+        bool WheelEventHandler
+        {
+            get;
+            set;
+        }
+    }
+
+    /// <summary>
+    /// The coclass interface: the control's default interface together with its events.
+    /// </summary>
+    public interface VitaminCtrl : global::VITAMINDECODERLib.IVitaminCtrl, global::VITAMINDECODERLib._IVitaminCtrlEvents_Event
+    {
     }
 
     /// <summary>

@@ -4,6 +4,7 @@ namespace VITAMINDECODERLib {
     
     /// <summary>
     ///The _IVitaminCtrlEvents_Event interface.</summary>
+[ComEventInterface(typeof(_IVitaminCtrlEvents), typeof(_IVitaminCtrlEvents_EventProvider))]
 public interface _IVitaminCtrlEvents_Event {
         
         /// <summary>
@@ -101,158 +102,6 @@ public interface _IVitaminCtrlEvents_Event {
         /// <summary>
         /// remove handler for OnClick</summary>
         void remove_OnClick(_IVitaminCtrlEvents_OnClickEventHandler handler);
-    }
-    
-    /// <summary>
-    ///The OnAVIStatus delegate</summary>
-    /// <param name="iMode" type="VITAMINDECODERLib.EAVIRecordState"></param>
-public delegate void _IVitaminCtrlEvents_OnAVIStatusEventHandler(VITAMINDECODERLib.EAVIRecordState iMode);
-    
-    /// <summary>
-    ///The OnClick delegate</summary>
-    /// <param name="iIndex" type="int"></param>
-    /// <param name="iData" type="int"></param>
-public delegate void _IVitaminCtrlEvents_OnClickEventHandler(int iIndex, int iData);
-    
-    /// <summary>
-    ///The OnConnectionBroken delegate</summary>
-    /// <param name="iType" type="VITAMINDECODERLib.EConnectionType"></param>
-public delegate void _IVitaminCtrlEvents_OnConnectionBrokenEventHandler(VITAMINDECODERLib.EConnectionType iType);
-    
-    /// <summary>
-    ///The OnConnectionOK delegate</summary>
-    /// <param name="iType" type="VITAMINDECODERLib.EConnectionType"></param>
-public delegate void _IVitaminCtrlEvents_OnConnectionOKEventHandler(VITAMINDECODERLib.EConnectionType iType);
-    
-    /// <summary>
-    ///The OnDIDOAlert delegate</summary>
-    /// <param name="iEventType" type="int"></param>
-    /// <param name="iEventData" type="int"></param>
-public delegate void _IVitaminCtrlEvents_OnDIDOAlertEventHandler(int iEventType, int iEventData);
-    
-    /// <summary>
-    ///The OnMDAlert delegate</summary>
-    /// <param name="lTime" type="object"></param>
-public delegate void _IVitaminCtrlEvents_OnMDAlertEventHandler(ref object lTime);
-    
-    /// <summary>
-    ///The OnNewAudioPiece delegate</summary>
-    /// <param name="varRtpPacket" type="object"></param>
-public delegate void _IVitaminCtrlEvents_OnNewAudioPieceEventHandler(ref object varRtpPacket);
-    
-    /// <summary>
-    ///The OnNewPacket delegate</summary>
-    /// <param name="bIsKey" type="bool"></param>
-    /// <param name="lTime" type="object"></param>
-public delegate void _IVitaminCtrlEvents_OnNewPacketEventHandler(bool bIsKey, ref object lTime);
-    
-    /// <summary>
-    ///The OnNewVideo delegate</summary>
-    /// <param name="bIsKey" type="bool"></param>
-    /// <param name="bFilled" type="bool"></param>
-    /// <param name="lTime" type="object"></param>
-public delegate void _IVitaminCtrlEvents_OnNewVideoEventHandler(bool bIsKey, bool bFilled, ref object lTime);
-    
-    /// <summary>
-    ///The OnRecordStatus delegate</summary>
-    /// <param name="code" type="int"></param>
-    /// <param name="wParam" type="int"></param>
-public delegate void _IVitaminCtrlEvents_OnRecordStatusEventHandler(int code, int wParam);
-    
-    /// <summary>
-    ///The OnRequestAVIFileName delegate</summary>
-    /// <param name="pFileName" type="object"></param>
-public delegate void _IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler(ref object pFileName);
-    
-    /// <summary>
-    ///The OnServerModelType delegate</summary>
-    /// <param name="modelType" type="VITAMINDECODERLib.EServerModelType"></param>
-public delegate void _IVitaminCtrlEvents_OnServerModelTypeEventHandler(VITAMINDECODERLib.EServerModelType modelType);
-
-    /// <summary>
-    ///The _IVitaminCtrlEvents interface.</summary>
-[ComImport()]
-[Guid("AAFC5C2B-889A-41BB-8BB7-982AF0B53E29")]
-[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-public interface _IVitaminCtrlEvents {
-        
-        /// <summary>
-        ///The OnDIDOAlert member</summary>
-        /// <param name="iEventType" type="int"></param>
-        /// <param name="iEventData" type="int"></param>
-        [DispId(1)]
-        void OnDIDOAlert(int iEventType, int iEventData);
-        
-        /// <summary>
-        ///The OnServerModelType member</summary>
-        /// <param name="modelType" type="VITAMINDECODERLib.EServerModelType"></param>
-        [DispId(2)]
-        void OnServerModelType(VITAMINDECODERLib.EServerModelType modelType);
-        
-        /// <summary>
-        ///The OnAVIStatus member</summary>
-        /// <param name="iMode" type="VITAMINDECODERLib.EAVIRecordState"></param>
-        [DispId(3)]
-        void OnAVIStatus(VITAMINDECODERLib.EAVIRecordState iMode);
-        
-        /// <summary>
-        ///The OnRequestAVIFileName member</summary>
-        /// <param name="pFileName" type="object"></param>
-        [DispId(4)]
-        void OnRequestAVIFileName(ref object pFileName);
-        
-        /// <summary>
-        ///The OnNewPacket member</summary>
-        /// <param name="bIsKey" type="bool"></param>
-        /// <param name="lTime" type="object"></param>
-        [DispId(5)]
-        void OnNewPacket(bool bIsKey, ref object lTime);
-        
-        /// <summary>
-        ///The OnNewVideo member</summary>
-        /// <param name="bIsKey" type="bool"></param>
-        /// <param name="bFilled" type="bool"></param>
-        /// <param name="lTime" type="object"></param>
-        [DispId(6)]
-        void OnNewVideo(bool bIsKey, bool bFilled, ref object lTime);
-        
-        /// <summary>
-        ///The OnMDAlert member</summary>
-        /// <param name="lTime" type="object"></param>
-        [DispId(7)]
-        void OnMDAlert(ref object lTime);
-        
-        /// <summary>
-        ///The OnRecordStatus member</summary>
-        /// <param name="code" type="int"></param>
-        /// <param name="wParam" type="int"></param>
-        [DispId(8)]
-        void OnRecordStatus(int code, int wParam);
-        
-        /// <summary>
-        ///The OnConnectionOK member</summary>
-        /// <param name="iType" type="VITAMINDECODERLib.EConnectionType"></param>
-        [DispId(9)]
-        void OnConnectionOK(VITAMINDECODERLib.EConnectionType iType);
-        
-        /// <summary>
-        ///The OnNewAudioPiece member</summary>
-        /// <param name="varRtpPacket" type="object"></param>
-        [DispId(0x0000000A)]
-        void OnNewAudioPiece(ref object varRtpPacket);
-        
-        /// <summary>
-        ///The OnConnectionBroken member</summary>
-        /// <param name="iType" type="VITAMINDECODERLib.EConnectionType"></param>
-        [DispId(0x0000000B)]
-        void OnConnectionBroken(VITAMINDECODERLib.EConnectionType iType);
-        
-        /// <summary>
-        ///The OnClick member</summary>
-        /// <param name="iIndex" type="int"></param>
-        /// <param name="iData" type="int"></param>
-        [DispId(0x0000000C)]
-        void OnClick(int iIndex, int iData);
     }
     
     /// <summary>
@@ -619,6 +468,31 @@ public interface _IVitaminCtrlEvents {
         ePanSpeed = 1,
         
         eTiltSpeed = 2,
+    }
+    
+    /// <summary>
+    ///The EStreamingOption enumeration.</summary>
+    public enum EStreamingOption {
+    }
+    
+    /// <summary>
+    ///The ETalkBtnStyle enumeration.</summary>
+    public enum ETalkBtnStyle {
+    }
+    
+    /// <summary>
+    ///The EVideoCodecType enumeration.</summary>
+    public enum EVideoCodecType {
+    }
+    
+    /// <summary>
+    ///The EVideoQuality2K enumeration.</summary>
+    public enum EVideoQuality2K {
+    }
+    
+    /// <summary>
+    ///The EVideoSize2K enumeration.</summary>
+    public enum EVideoSize2K {
     }
 
 /// <summary>
