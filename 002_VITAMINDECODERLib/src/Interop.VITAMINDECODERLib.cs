@@ -774,7 +774,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
             try {
                 // len is read before any removal. The loop always breaks right after RemoveAt, so
                 // it never reads an index that the removal has shifted.
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     // Only sinks created by add_OnDIDOAlert hold a non-null m_OnDIDOAlertDelegate,
@@ -827,7 +827,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnServerModelType(_IVitaminCtrlEvents_OnServerModelTypeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnServerModelTypeDelegate) 
@@ -871,7 +871,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnAVIStatus(_IVitaminCtrlEvents_OnAVIStatusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnAVIStatusDelegate) 
@@ -915,7 +915,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnRequestAVIFileName(_IVitaminCtrlEvents_OnRequestAVIFileNameEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnRequestAVIFileNameDelegate) 
@@ -959,7 +959,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnNewPacket(_IVitaminCtrlEvents_OnNewPacketEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnNewPacketDelegate) 
@@ -1003,7 +1003,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnNewVideo(_IVitaminCtrlEvents_OnNewVideoEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnNewVideoDelegate) 
@@ -1047,7 +1047,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnMDAlert(_IVitaminCtrlEvents_OnMDAlertEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnMDAlertDelegate) 
@@ -1091,7 +1091,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnRecordStatus(_IVitaminCtrlEvents_OnRecordStatusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnRecordStatusDelegate) 
@@ -1135,7 +1135,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnConnectionOK(_IVitaminCtrlEvents_OnConnectionOKEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnConnectionOKDelegate) 
@@ -1179,7 +1179,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnNewAudioPiece(_IVitaminCtrlEvents_OnNewAudioPieceEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnNewAudioPieceDelegate) 
@@ -1223,7 +1223,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnConnectionBroken(_IVitaminCtrlEvents_OnConnectionBrokenEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnConnectionBrokenDelegate) 
@@ -1267,7 +1267,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         public void remove_OnClick(_IVitaminCtrlEvents_OnClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int len = m_aEventSinkHelpers.Count;
+                int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if ((((null != eventSinkHelper.m_OnClickDelegate) 
@@ -1299,10 +1299,26 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
         }
         
         /// <summary>
-        /// Only suppresses finalization. Connections made by the add methods end through the
-        /// matching remove methods.
+        /// Unadvises every sink still registered and releases the connection point, as the remove
+        /// of the last handler does, then suppresses finalization.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((null != m_ConnectionPoint)) {
+                    int len = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < len); i = (i + 1)) {
+                        _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Stubs;
 using VITAMINDECODERLib;
@@ -185,6 +186,8 @@ namespace AxVITAMINDECODERLib.Tests
             List<string> seen = new List<string>();
             VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionOKEventHandler first = type => seen.Add("first " + type);
             VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionOKEventHandler second = type => seen.Add("second " + type);
+            // Before any add there is no sink list; the remove finds nothing to remove.
+            events.remove_OnConnectionOK(first);
             events.add_OnConnectionOK(first);
             Assert.Single(control.Sinks);
             events.add_OnClick((x, y) => seen.Add("click"));
@@ -195,6 +198,10 @@ namespace AxVITAMINDECODERLib.Tests
             control.Connect();
             Assert.Equal(2, control.Sinks.Count);
             Assert.Equal(new[] { "first eConnVideo", "second eConnVideo", "second eConnVideo" }, seen);
+            // Disposing unadvises the sinks left, then ReleaseComObject refuses the stand-in, which
+            // is no COM object.
+            Assert.IsType<ArgumentException>(Record.Exception(() => ((IDisposable)events).Dispose()));
+            Assert.Empty(control.Sinks);
         }
     }
 }
