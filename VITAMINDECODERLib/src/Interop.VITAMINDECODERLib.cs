@@ -561,76 +561,76 @@ internal sealed class _IVitaminCtrlEvents_SinkHelper : _IVitaminCtrlEvents {
         /// Drops the call when this sink was registered for another event. An exception from the
         /// handler is not caught here and goes back to the caller.
         /// </summary>
-        public void OnDIDOAlert(int iEventType, int iEventData) {
+        public void OnDIDOAlert(int lChangeFlag, int lValue) {
             if ((this.m_OnDIDOAlertDelegate != null)) {
-                this.m_OnDIDOAlertDelegate(iEventType, iEventData);
+                this.m_OnDIDOAlertDelegate(lChangeFlag, lValue);
             }
         }
         
         /// <summary>
         /// The model type arrives as an EServerModelType. An unlisted number is still passed on.
         /// </summary>
-        public void OnServerModelType(VITAMINDECODERLib.EServerModelType modelType) {
+        public void OnServerModelType(VITAMINDECODERLib.EServerModelType eNewServerModelType) {
             if ((this.m_OnServerModelTypeDelegate != null)) {
-                this.m_OnServerModelTypeDelegate(modelType);
+                this.m_OnServerModelTypeDelegate(eNewServerModelType);
             }
         }
         
         /// <summary>
         /// The record state arrives as an EAVIRecordState value.
         /// </summary>
-        public void OnAVIStatus(VITAMINDECODERLib.EAVIRecordState iMode) {
+        public void OnAVIStatus(VITAMINDECODERLib.EAVIRecordState eStatus) {
             if ((this.m_OnAVIStatusDelegate != null)) {
-                this.m_OnAVIStatusDelegate(iMode);
+                this.m_OnAVIStatusDelegate(eStatus);
             }
         }
         
         /// <summary>
-        /// pFileName is passed by ref, so whatever the handler leaves in it is handed back to the
+        /// pvTime is passed by ref, so whatever the handler leaves in it is handed back to the
         /// caller after the delegate returns.
         /// </summary>
-        public void OnRequestAVIFileName(ref object pFileName) {
+        public void OnRequestAVIFileName(ref object pvTime) {
             if ((this.m_OnRequestAVIFileNameDelegate != null)) {
-                this.m_OnRequestAVIFileNameDelegate(ref pFileName);
+                this.m_OnRequestAVIFileNameDelegate(ref pvTime);
             }
         }
         
         /// <summary>
-        /// lTime is passed through as the object the caller supplied. The sink does no conversion,
-        /// and the ref lets a handler's assignment flow back.
+        /// vPiece is passed through as the object the caller supplied. The sink does no
+        /// conversion, and the ref lets a handler's assignment flow back.
         /// </summary>
-        public void OnNewPacket(bool bIsKey, ref object lTime) {
+        public void OnNewPacket(bool bVideo, ref object vPiece) {
             if ((this.m_OnNewPacketDelegate != null)) {
-                this.m_OnNewPacketDelegate(bIsKey, ref lTime);
+                this.m_OnNewPacketDelegate(bVideo, ref vPiece);
             }
         }
         
         /// <summary>
-        /// Both flags and lTime reach the handler unchanged. Only the ref argument can carry a
+        /// Both flags and vPiece reach the handler unchanged. Only the ref argument can carry a
         /// value back.
         /// </summary>
-        public void OnNewVideo(bool bIsKey, bool bFilled, ref object lTime) {
+        public void OnNewVideo(bool bSignal, bool bDecodedImg, ref object vPiece) {
             if ((this.m_OnNewVideoDelegate != null)) {
-                this.m_OnNewVideoDelegate(bIsKey, bFilled, ref lTime);
+                this.m_OnNewVideoDelegate(bSignal, bDecodedImg, ref vPiece);
             }
         }
         
         /// <summary>
-        /// Same forwarding as the other ref events: no conversion, and any assignment to lTime
-        /// returns to the caller.
+        /// Same forwarding as the other ref events: no conversion, and any assignment to
+        /// vWinStatus returns to the caller.
         /// </summary>
-        public void OnMDAlert(ref object lTime) {
+        public void OnMDAlert(ref object vWinStatus) {
             if ((this.m_OnMDAlertDelegate != null)) {
-                this.m_OnMDAlertDelegate(ref lTime);
+                this.m_OnMDAlertDelegate(ref vWinStatus);
             }
         }
         
         /// <summary>
-        /// code and wParam are plain ints here. The sink maps them to no enum.
+        /// lStatusCode and lParam are plain ints here. The sink maps them to no enum.
         /// </summary>
-        public void OnRecordStatus(int code, int wParam) {
+        public void OnRecordStatus(int lStatusCode, int lParam) {
             if ((this.m_OnRecordStatusDelegate != null)) {
-                this.m_OnRecordStatusDelegate(code, wParam);
+                this.m_OnRecordStatusDelegate(lStatusCode, lParam);
             }
         }
         
@@ -638,36 +638,36 @@ internal sealed class _IVitaminCtrlEvents_SinkHelper : _IVitaminCtrlEvents {
         /// Forwards the connection type as the control sent it. A value outside EConnectionType
         /// still reaches the handler as that number.
         /// </summary>
-        public void OnConnectionOK(VITAMINDECODERLib.EConnectionType iType) {
+        public void OnConnectionOK(VITAMINDECODERLib.EConnectionType eConnType) {
             if ((this.m_OnConnectionOKDelegate != null)) {
-                this.m_OnConnectionOKDelegate(iType);
+                this.m_OnConnectionOKDelegate(eConnType);
             }
         }
         
         /// <summary>
         /// The packet object is forwarded as-is. The sink neither copies nor inspects it.
         /// </summary>
-        public void OnNewAudioPiece(ref object varRtpPacket) {
+        public void OnNewAudioPiece(ref object vPiece) {
             if ((this.m_OnNewAudioPieceDelegate != null)) {
-                this.m_OnNewAudioPieceDelegate(ref varRtpPacket);
+                this.m_OnNewAudioPieceDelegate(ref vPiece);
             }
         }
         
         /// <summary>
         /// Same forwarding as OnConnectionOK, with the same type argument.
         /// </summary>
-        public void OnConnectionBroken(VITAMINDECODERLib.EConnectionType iType) {
+        public void OnConnectionBroken(VITAMINDECODERLib.EConnectionType eConnType) {
             if ((this.m_OnConnectionBrokenDelegate != null)) {
-                this.m_OnConnectionBrokenDelegate(iType);
+                this.m_OnConnectionBrokenDelegate(eConnType);
             }
         }
         
         /// <summary>
-        /// iIndex and iData are forwarded untouched.
+        /// lX and lY are forwarded untouched.
         /// </summary>
-        public void OnClick(int iIndex, int iData) {
+        public void OnClick(int lX, int lY) {
             if ((this.m_OnClickDelegate != null)) {
-                this.m_OnClickDelegate(iIndex, iData);
+                this.m_OnClickDelegate(lX, lY);
             }
         }
     }
