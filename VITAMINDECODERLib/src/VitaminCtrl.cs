@@ -10,9 +10,6 @@ namespace VITAMINDECODERLib
 
         // Methods
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispId(307)]
-        public virtual extern int StartAVIConversion();
         /// <summary>
         /// Every extern below has InternalCall on a ComImport class, so the runtime forwards the
         /// call to the COM object by its interface slot. The DispId must match the type library,
@@ -22,11 +19,18 @@ namespace VITAMINDECODERLib
         /// that is returned is the method's retval value, not the raw status code.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispId(308)]
-        public virtual extern int StopAVIConversion();
+        [global::System.Runtime.InteropServices.DispId(307)]
+        public virtual extern int StartAVIConversion();
         /// <summary>
         /// Stops the conversion that StartAVIConversion begins. The retval follows the same rules
         /// as the other int-returning members.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(308)]
+        public virtual extern int StopAVIConversion();
+        /// <summary>
+        /// The title string is marshalled as a BSTR and only read by the callee, as the In
+        /// attribute states.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(309)]
@@ -35,8 +39,8 @@ namespace VITAMINDECODERLib
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             string bstrDialogTitle);
         /// <summary>
-        /// The title string is marshalled as a BSTR and only read by the callee, as the In
-        /// attribute states.
+        /// Selects an audio compressor in the same way ChooseAVIVideoCompressor selects a video
+        /// compressor. The title is passed in as a BSTR.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(310)]
@@ -45,8 +49,8 @@ namespace VITAMINDECODERLib
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             string bstrDialogTitle);
         /// <summary>
-        /// Selects an audio compressor in the same way ChooseAVIVideoCompressor selects a video
-        /// compressor. The title is passed in as a BSTR.
+        /// The media type is passed as the EMediaType enum value, so the enum's underlying numbers
+        /// must stay equal to the type library's constants.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(80)]
@@ -54,14 +58,14 @@ namespace VITAMINDECODERLib
             [global::System.Runtime.InteropServices.In()]
             global::VITAMINDECODERLib.EMediaType EMediaType);
         /// <summary>
-        /// The media type is passed as the EMediaType enum value, so the enum's underlying numbers
-        /// must stay equal to the type library's constants.
+        /// Ends the recording started by StartMediaRecord or StartMediaRecordEx.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(81)]
         public virtual extern int StopMediaRecord();
         /// <summary>
-        /// Ends the recording started by StartMediaRecord or StartMediaRecordEx.
+        /// Sets a location path as a BSTR. The bAutoCreate flag is passed to the component
+        /// unchanged, and what it does is decided there.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(82)]
@@ -72,8 +76,8 @@ namespace VITAMINDECODERLib
             [global::System.Runtime.InteropServices.In()]
             bool bAutoCreate);
         /// <summary>
-        /// Sets a location path as a BSTR. The bAutoCreate flag is passed to the component
-        /// unchanged, and what it does is decided there.
+        /// Same shape as SetLocation: a BSTR path followed by an auto-create flag that the
+        /// component interprets.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(83)]
@@ -84,8 +88,8 @@ namespace VITAMINDECODERLib
             [global::System.Runtime.InteropServices.In()]
             bool bAutoCreate);
         /// <summary>
-        /// Same shape as SetLocation: a BSTR path followed by an auto-create flag that the
-        /// component interprets.
+        /// Variant of StartMediaRecord with an extra bEventRecord flag. It has its own DispId, so
+        /// it is a separate COM method rather than an overload.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(151)]
@@ -94,10 +98,6 @@ namespace VITAMINDECODERLib
             global::VITAMINDECODERLib.EMediaType EMediaType, 
             [global::System.Runtime.InteropServices.In()]
             bool bEventRecord);
-        /// <summary>
-        /// Variant of StartMediaRecord with an extra bEventRecord flag. It has its own DispId, so
-        /// it is a separate COM method rather than an overload.
-        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(152)]
         public virtual extern int RepairLocation(
@@ -1457,12 +1457,12 @@ namespace VITAMINDECODERLib
         }
 
         // Events
-        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnClickEventHandler OnClick;
         /// <summary>
         /// These events are wired to _IVitaminCtrlEvents through the ComSourceInterfaces attribute.
         /// Each handler type must match the signature of the corresponding event method there.
         /// </summary>
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnClickEventHandler OnClick;
         [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event global::VITAMINDECODERLib._IVitaminCtrlEvents_OnConnectionBrokenEventHandler OnConnectionBroken;
         /// <summary>
@@ -2607,6 +2607,9 @@ namespace VITAMINDECODERLib
 
         // Methods
 
+        /// <summary>
+        /// PreserveSig on these event methods keeps their signatures exactly as declared.
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1)]
         void OnClick(
@@ -2614,9 +2617,6 @@ namespace VITAMINDECODERLib
             int lX, 
             [global::System.Runtime.InteropServices.In()]
             int lY);
-        /// <summary>
-        /// PreserveSig on these event methods keeps their signatures exactly as declared.
-        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(2)]
         void OnConnectionBroken(
