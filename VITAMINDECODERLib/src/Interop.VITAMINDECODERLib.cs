@@ -779,9 +779,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     // Only sinks created by add_OnDIDOAlert hold a non-null m_OnDIDOAlertDelegate,
                     // so sinks registered for other events are skipped here.
-                    if ((((null != eventSinkHelper.m_OnDIDOAlertDelegate) 
-                                && eventSinkHelper.m_OnDIDOAlertDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnDIDOAlertDelegate) 
+                                && eventSinkHelper.m_OnDIDOAlertDelegate.Equals(handler))) {
                         // The sink leaves the list before Unadvise is called. If Unadvise throws,
                         // the sink is already gone from the list.
                         m_aEventSinkHelpers.RemoveAt(i);
@@ -830,9 +829,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnServerModelTypeDelegate) 
-                                && eventSinkHelper.m_OnServerModelTypeDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnServerModelTypeDelegate) 
+                                && eventSinkHelper.m_OnServerModelTypeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -874,9 +872,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnAVIStatusDelegate) 
-                                && eventSinkHelper.m_OnAVIStatusDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnAVIStatusDelegate) 
+                                && eventSinkHelper.m_OnAVIStatusDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -918,9 +915,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnRequestAVIFileNameDelegate) 
-                                && eventSinkHelper.m_OnRequestAVIFileNameDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnRequestAVIFileNameDelegate) 
+                                && eventSinkHelper.m_OnRequestAVIFileNameDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -962,9 +958,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnNewPacketDelegate) 
-                                && eventSinkHelper.m_OnNewPacketDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnNewPacketDelegate) 
+                                && eventSinkHelper.m_OnNewPacketDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1006,9 +1001,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnNewVideoDelegate) 
-                                && eventSinkHelper.m_OnNewVideoDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnNewVideoDelegate) 
+                                && eventSinkHelper.m_OnNewVideoDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1050,9 +1044,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnMDAlertDelegate) 
-                                && eventSinkHelper.m_OnMDAlertDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnMDAlertDelegate) 
+                                && eventSinkHelper.m_OnMDAlertDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1094,9 +1087,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnRecordStatusDelegate) 
-                                && eventSinkHelper.m_OnRecordStatusDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnRecordStatusDelegate) 
+                                && eventSinkHelper.m_OnRecordStatusDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1138,9 +1130,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnConnectionOKDelegate) 
-                                && eventSinkHelper.m_OnConnectionOKDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnConnectionOKDelegate) 
+                                && eventSinkHelper.m_OnConnectionOKDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1182,9 +1173,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnNewAudioPieceDelegate) 
-                                && eventSinkHelper.m_OnNewAudioPieceDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnNewAudioPieceDelegate) 
+                                && eventSinkHelper.m_OnNewAudioPieceDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1226,9 +1216,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnConnectionBrokenDelegate) 
-                                && eventSinkHelper.m_OnConnectionBrokenDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnConnectionBrokenDelegate) 
+                                && eventSinkHelper.m_OnConnectionBrokenDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
@@ -1270,9 +1259,8 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
                 int len = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < len); i = (i + 1)) {
                     _IVitaminCtrlEvents_SinkHelper eventSinkHelper = ((_IVitaminCtrlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    if ((((null != eventSinkHelper.m_OnClickDelegate) 
-                                && eventSinkHelper.m_OnClickDelegate.Equals(handler)) 
-                                && true)) {
+                    if (((null != eventSinkHelper.m_OnClickDelegate) 
+                                && eventSinkHelper.m_OnClickDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if ((len > 1)) {
