@@ -705,23 +705,7 @@ internal sealed class _IVitaminCtrlEvents_EventProvider : _IVitaminCtrlEvents_Ev
             // Identifies the outgoing interface whose connection point is requested. It must name
             // the event interface that _IVitaminCtrlEvents_SinkHelper implements, because every
             // sink handed to Advise is that type.
-            System.Guid tempguid = new System.Guid(new byte[] {
-                        43,
-                        92,
-                        252,
-                        170,
-                        154,
-                        136,
-                        187,
-                        65,
-                        139,
-                        183,
-                        152,
-                        42,
-                        240,
-                        181,
-                        62,
-                        41});
+            System.Guid tempguid = typeof(_IVitaminCtrlEvents).GUID;
             // A failing HRESULT from FindConnectionPoint surfaces as an exception.
             // m_ConnectionPoint is then still null, the caller's finally releases the lock, and
             // the next add calls Init again.
