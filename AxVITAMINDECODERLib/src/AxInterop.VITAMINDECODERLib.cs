@@ -3536,14 +3536,12 @@ namespace AxVITAMINDECODERLib
 
         public virtual void OnClick(int lX, int lY)
         {
-            _IVitaminCtrlEvents_OnClickEvent onClickEvent = new _IVitaminCtrlEvents_OnClickEvent(lX, lY);
-            this.parent.RaiseOnOnClick(this.parent, onClickEvent);
+            this.parent.RaiseOnOnClick(this.parent, new _IVitaminCtrlEvents_OnClickEvent(lX, lY));
         }
 
         public virtual void OnConnectionBroken(VITAMINDECODERLib.EConnectionType eConnType)
         {
-            _IVitaminCtrlEvents_OnConnectionBrokenEvent onConnectionBrokenEvent = new _IVitaminCtrlEvents_OnConnectionBrokenEvent(eConnType);
-            this.parent.RaiseOnOnConnectionBroken(this.parent, onConnectionBrokenEvent);
+            this.parent.RaiseOnOnConnectionBroken(this.parent, new _IVitaminCtrlEvents_OnConnectionBrokenEvent(eConnType));
         }
 
         public virtual void OnNewAudioPiece(ref object vPiece)
@@ -3555,14 +3553,12 @@ namespace AxVITAMINDECODERLib
 
         public virtual void OnConnectionOK(VITAMINDECODERLib.EConnectionType eConnType)
         {
-            _IVitaminCtrlEvents_OnConnectionOKEvent onConnectionOKEvent = new _IVitaminCtrlEvents_OnConnectionOKEvent(eConnType);
-            this.parent.RaiseOnOnConnectionOK(this.parent, onConnectionOKEvent);
+            this.parent.RaiseOnOnConnectionOK(this.parent, new _IVitaminCtrlEvents_OnConnectionOKEvent(eConnType));
         }
 
         public virtual void OnRecordStatus(int lStatusCode, int lParam)
         {
-            _IVitaminCtrlEvents_OnRecordStatusEvent onRecordStatusEvent = new _IVitaminCtrlEvents_OnRecordStatusEvent(lStatusCode, lParam);
-            this.parent.RaiseOnOnRecordStatus(this.parent, onRecordStatusEvent);
+            this.parent.RaiseOnOnRecordStatus(this.parent, new _IVitaminCtrlEvents_OnRecordStatusEvent(lStatusCode, lParam));
         }
 
         public virtual void OnMDAlert(ref object vWinStatus)
@@ -3595,20 +3591,17 @@ namespace AxVITAMINDECODERLib
 
         public virtual void OnAVIStatus(VITAMINDECODERLib.EAVIRecordState eStatus)
         {
-            _IVitaminCtrlEvents_OnAVIStatusEvent onAVIStatusEvent = new _IVitaminCtrlEvents_OnAVIStatusEvent(eStatus);
-            this.parent.RaiseOnOnAVIStatus(this.parent, onAVIStatusEvent);
+            this.parent.RaiseOnOnAVIStatus(this.parent, new _IVitaminCtrlEvents_OnAVIStatusEvent(eStatus));
         }
 
         public virtual void OnServerModelType(VITAMINDECODERLib.EServerModelType eNewServerModelType)
         {
-            _IVitaminCtrlEvents_OnServerModelTypeEvent onServerModelTypeEvent = new _IVitaminCtrlEvents_OnServerModelTypeEvent(eNewServerModelType);
-            this.parent.RaiseOnOnServerModelType(this.parent, onServerModelTypeEvent);
+            this.parent.RaiseOnOnServerModelType(this.parent, new _IVitaminCtrlEvents_OnServerModelTypeEvent(eNewServerModelType));
         }
 
         public virtual void OnDIDOAlert(int lChangeFlag, int lValue)
         {
-            _IVitaminCtrlEvents_OnDIDOAlertEvent onDIDOAlertEvent = new _IVitaminCtrlEvents_OnDIDOAlertEvent(lChangeFlag, lValue);
-            this.parent.RaiseOnOnDIDOAlert(this.parent, onDIDOAlertEvent);
+            this.parent.RaiseOnOnDIDOAlert(this.parent, new _IVitaminCtrlEvents_OnDIDOAlertEvent(lChangeFlag, lValue));
         }
     }
 }
